@@ -67,9 +67,8 @@ namespace WiFiRemoteControl
 			//
 			InitializeComponent();
 			XmlDocument config = new XmlDocument();
-            // The path is relative, so the file is looked up in the current working directory
-            // rather than beside the executable.
-            config.Load(@".\WiFiRemoteControl.config");
+            // The file is looked up beside the executable, whatever the working directory.
+            config.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WiFiRemoteControl.config"));
 			XmlNodeList nodecoll = config.GetElementsByTagName("RemoteHost");
             // Only the first matching element is used. If a tag is missing, the indexer yields
             // null and construction fails with NullReferenceException.

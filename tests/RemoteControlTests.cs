@@ -27,16 +27,16 @@ namespace WiFiRemoteControl.Tests
 		}
 
 		/// <summary>
-		/// Writes the settings file into a fresh working directory and opens the remote there,
-		/// as Program.Main does.
+		/// Writes the settings file beside the exe and opens the remote, as Program.Main does,
+		/// from a fresh working directory elsewhere.
 		/// </summary>
 		private RemoteControl StartRemote(int port)
 		{
-			string directory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-			Directory.CreateDirectory(directory);
-			File.WriteAllText(Path.Combine(directory, "WiFiRemoteControl.config"),
+			File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WiFiRemoteControl.config"),
 				"<WiFiRemoteControl><RemoteHost>localhost</RemoteHost><RemotePort>" + port + "</RemotePort>"
 				+ "<WindowClass>TestClass</WindowClass><WindowName>Test Window</WindowName></WiFiRemoteControl>");
+			string directory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(directory);
 			Environment.CurrentDirectory = directory;
 			RemoteControl remote = new RemoteControl();
 			remote.Show();
