@@ -69,7 +69,6 @@ namespace WiFiRemoteControl
 			XmlDocument config = new XmlDocument();
             // The file is looked up beside the executable, whatever the working directory.
             config.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WiFiRemoteControl.config"));
-			XmlNodeList nodecoll = config.GetElementsByTagName("RemoteHost");
             // Only the first matching element is used. If a tag is missing, the indexer yields
             // null and construction fails with NullReferenceException.
             rp.RemoteHostAddress = config.GetElementsByTagName("RemoteHost")[0].InnerText;
